@@ -109,11 +109,17 @@ namespace CookieManager {
             this.toolStripStatusLabel1.Text = "" + listView1.Items.Count + "個のCookie情報";
         }
 
+        //Cookieフォルダ（Windows以外では空になるので、環境変数COOKIE_FOLDERを使う）
+        static string CookieFolder() {
+            string folder = Environment.GetFolderPath(Environment.SpecialFolder.Cookies);
+            return folder != "" ? folder : Environment.GetEnvironmentVariable("COOKIE_FOLDER");
+        }
+
         //Cookieの検索、処理  （行数が多いので別メソッドにしました）
         Cookie[] LoadAllCookie() {
             // Both loading and deleting resolve files against this same folder. A cookie's
             // Filename holds only the file name.
-            string cookieFolder = Environment.GetFolderPath(Environment.SpecialFolder.Cookies);
+            string cookieFolder = CookieFolder();
             List<Cookie> cookies = new List<Cookie>();
             string[] cookiefiles = Directory.GetFiles(cookieFolder, "*.txt");
             foreach (string file in cookiefiles) {
@@ -131,7 +137,7 @@ namespace CookieManager {
         }
         void DeleteCookie(string file, string name, string domainpath) {
 
-            string cookieFolder = Environment.GetFolderPath(Environment.SpecialFolder.Cookies);
+            string cookieFolder = CookieFolder();
             string filepath = (cookieFolder + "/" + file);
 
             //ファイルのCookieを保持
