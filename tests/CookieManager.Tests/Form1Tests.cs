@@ -30,11 +30,10 @@ namespace CookieManager.Tests {
                                e & 0xffffffff, e >> 32, c & 0xffffffff, c >> 32) + "\n*\n";
         }
 
-        Form1 Open() {
+        void Open() {
             Environment.SetEnvironmentVariable("COOKIE_FOLDER", folder);
             form = new Form1();
             form.Show();
-            return form;
         }
 
         T Field<T>(object owner, string name) {
@@ -109,6 +108,7 @@ namespace CookieManager.Tests {
             Menu("選択したクッキーを削除ToolStripMenuItem");
             Assert.Equal("SID,lang,cart", Rows(i => true));
             Assert.Equal(a, File.ReadAllText(Path.Combine(folder, "a.txt")));
+            Assert.Equal(b, File.ReadAllText(Path.Combine(folder, "b.txt")));
 
             Answer(DialogResult.Yes);
             Menu("選択したクッキーを削除ToolStripMenuItem");
