@@ -34,7 +34,7 @@ namespace CookieManager {
         private void menu_ExtractByWord(object sender, System.EventArgs e) {
             // A closed Form2 is disposed, so a new one is created. Otherwise the open one is
             // reused and brought to the front.
-            if ((form2 == null || form2.IsDisposed)) {
+            if (form2 == null || form2.IsDisposed) {
                 form2 = new Form2();
             }
             form2.SetOwner(this);
@@ -138,7 +138,7 @@ namespace CookieManager {
         void DeleteCookie(string file, string name, string domainpath) {
 
             string cookieFolder = CookieFolder();
-            string filepath = (cookieFolder + "/" + file);
+            string filepath = cookieFolder + "/" + file;
 
             //ファイルのCookieを保持
             StreamReader sr = new StreamReader(filepath, Encoding.ASCII);
