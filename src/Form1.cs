@@ -76,7 +76,7 @@ namespace CookieManager {
             }
         }
         /// <summary>
-        /// _keywordで指定されたキーワードをもとに、アイテムを抽出する
+        /// keywordで指定されたキーワードをもとに、アイテムを抽出する
         /// </summary>
         /// <param name="keyword">キーワード</param>
         /// <param name="forDomain">ドメインを検索対象とするか</param>
